@@ -143,6 +143,9 @@ namespace TrStreamServer
                 notifyIcon.Visible = false;
             };
 
+            // Quitar el icono de la bandeja al cerrar la aplicación
+            Closed += (sender, e) => notifyIcon.Dispose();
+
             // Mostrar la ventana cuando se cargue
             Loaded += (sender, e) =>
             {
@@ -221,7 +224,16 @@ namespace TrStreamServer
                     {
                         using (StreamReader reader = new StreamReader(client.GetStream()))
                         {
-                            string data = reader.ReadLine();
+                            string data;
+                            try
+                            {
+                                data = reader.ReadLine();
+                            }
+                            catch (IOException)
+                            {
+                                // El cliente cortó la conexión mientras se leía: se espera al siguiente
+                                continue;
+                            }
                             if (data == "F5")
                             {
                                 AbrirCarpeta();
@@ -542,7 +554,7 @@ namespace TrStreamServer
         private void AbrirArchivo()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath;
                 string filePath = FilePathTextBox.Text;
@@ -579,7 +591,7 @@ namespace TrStreamServer
         private void AbrirArchivo1()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath4;
                 string filePath = FilePathTextBox.Text;
@@ -616,7 +628,7 @@ namespace TrStreamServer
         private void AbrirArchivo2()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath5;
                 string filePath = FilePathTextBox.Text;
@@ -652,7 +664,7 @@ namespace TrStreamServer
         private void AbrirArchivo3()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath6;
                 string filePath = FilePathTextBox.Text;
@@ -689,7 +701,7 @@ namespace TrStreamServer
         private void AbrirArchivo4()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath7;
                 string filePath = FilePathTextBox.Text;
@@ -726,7 +738,7 @@ namespace TrStreamServer
         private void AbrirArchivo5()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath8;
                 string filePath = FilePathTextBox.Text;
@@ -762,7 +774,7 @@ namespace TrStreamServer
         private void AbrirAplicacion()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath3;
                 string filePath = FilePathTextBox.Text;
@@ -924,7 +936,7 @@ namespace TrStreamServer
         private void AbrirCarpeta()
         {
 
-            Application.Current.Dispatcher.Invoke(() =>
+            Application.Current.Dispatcher.InvokeAsync(() =>
             {
                 FilePathTextBox.Text = TrStreamServer.Properties.Settings.Default.FilePath2;
                 string filePath = FilePathTextBox.Text;
