@@ -51,46 +51,46 @@ namespace TrStreamServer
             VK_MULTIPLY = 0x27
         }
 
-        private enum VirtualKey7 : byte
+        private enum VirtualKeyLeft : byte
         {
-            VK_7 = 0x25
+            VK_LEFT = 0x25
         }
 
-        private enum VirtualKey9 : byte
+        private enum VirtualKeyRight : byte
         {
-            VK_7 = 0x27
+            VK_RIGHT = 0x27
         }
-        private enum VirtualKey10 : byte
+        private enum VirtualKeyMediaPrevTrack : byte
         {
-            VK_7 = 0xB1
-        }
-
-        private enum VirtualKey11 : byte
-        {
-            VK_7 = 0xB3
+            VK_MEDIA_PREV_TRACK = 0xB1
         }
 
-        private enum VirtualKey12 : byte
+        private enum VirtualKeyMediaPlayPause : byte
         {
-            VK_7 = 0xB2
-        }
-        private enum VirtualKey13 : byte
-        {
-            VK_7 = 0xB0
+            VK_MEDIA_PLAY_PAUSE = 0xB3
         }
 
-        private enum VirtualKey14 : byte
+        private enum VirtualKeyMediaStop : byte
         {
-            VK_7 = 0xAF
+            VK_MEDIA_STOP = 0xB2
+        }
+        private enum VirtualKeyMediaNextTrack : byte
+        {
+            VK_MEDIA_NEXT_TRACK = 0xB0
         }
 
-        private enum VirtualKey15 : byte
+        private enum VirtualKeyVolumeUp : byte
         {
-            VK_7 = 0xAE
+            VK_VOLUME_UP = 0xAF
         }
-        private enum VirtualKey16 : byte
+
+        private enum VirtualKeyVolumeDown : byte
         {
-            VK_7 = 0xAD
+            VK_VOLUME_DOWN = 0xAE
+        }
+        private enum VirtualKeyVolumeMute : byte
+        {
+            VK_VOLUME_MUTE = 0xAD
         }
 
         [DllImport("user32.dll")]
@@ -271,7 +271,7 @@ namespace TrStreamServer
                             }
                             else if (data == "O")
                             {
-                                Simulate7Key();
+                                SimulateLeftArrowKey();
                                 Dispatcher.Invoke(() => AddMessage("Flecha Izquierda"));
                             }
                             else if (data == "U")
@@ -281,22 +281,22 @@ namespace TrStreamServer
                             }
                             else if (data == "Y")
                             {
-                                Simulate9Key();
+                                SimulateRightArrowKey();
                                 Dispatcher.Invoke(() => AddMessage("Flecha Derecha"));
                             }
                             else if (data == "T")
                             {
-                                Simulate14Key();
+                                SimulateVolumeUpKey();
                                 Dispatcher.Invoke(() => AddMessage("+"));
                             }
                             else if (data == "R")
                             {
-                                Simulate16Key();
+                                SimulateVolumeMuteKey();
                                 Dispatcher.Invoke(() => AddMessage("Sonido Off"));
                             }
                             else if (data == "E")
                             {
-                                Simulate15Key();
+                                SimulateVolumeDownKey();
                                 Dispatcher.Invoke(() => AddMessage("-"));
 
                             }
@@ -356,25 +356,25 @@ namespace TrStreamServer
 
                             else if (data == "Z")
                             {
-                                Simulate10Key();
+                                SimulatePreviousTrackKey();
                                 Dispatcher.Invoke(() => AddMessage("Anterior"));
                             }
 
                             else if (data == "X")
                             {
-                                Simulate11Key();
+                                SimulatePlayPauseKey();
                                 Dispatcher.Invoke(() => AddMessage("Pausa"));
                             }
 
                             else if (data == "C")
                             {
-                                Simulate12Key();
+                                SimulateStopKey();
                                 Dispatcher.Invoke(() => AddMessage("Stop"));
                             }
 
                             else if (data == "V")
                             {
-                                Simulate13Key();
+                                SimulateNextTrackKey();
                                 Dispatcher.Invoke(() => AddMessage("Siguiente"));
                             }
 
@@ -446,91 +446,91 @@ namespace TrStreamServer
 
 
         //Pulsa flecha izquierda
-        private void Simulate7Key()
+        private void SimulateLeftArrowKey()
         {
             // Simula la pulsación de la flecha izquierda (0x25)
-            keybd_event((byte)VirtualKey7.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
-            keybd_event((byte)VirtualKey7.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyLeft.VK_LEFT, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyLeft.VK_LEFT, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Pulsa flecha derecha
-        private void Simulate9Key()
+        private void SimulateRightArrowKey()
         {
             // Simula la pulsación de la flecha derecha (0x27)
-            keybd_event((byte)VirtualKey9.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyRight.VK_RIGHT, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la flecha derecha (0x27)
-            keybd_event((byte)VirtualKey9.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyRight.VK_RIGHT, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Pulsa Anterior
-        private void Simulate10Key()
+        private void SimulatePreviousTrackKey()
         {
             // Simula la pulsación de la tecla de pista anterior (0xB1)
-            keybd_event((byte)VirtualKey10.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyMediaPrevTrack.VK_MEDIA_PREV_TRACK, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla de pista anterior (0xB1)
-            keybd_event((byte)VirtualKey10.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyMediaPrevTrack.VK_MEDIA_PREV_TRACK, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Pulsa Pausa
-        private void Simulate11Key()
+        private void SimulatePlayPauseKey()
         {
             // Simula la pulsación de la tecla reproducir/pausa (0xB3)
-            keybd_event((byte)VirtualKey11.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyMediaPlayPause.VK_MEDIA_PLAY_PAUSE, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla reproducir/pausa (0xB3)
-            keybd_event((byte)VirtualKey11.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyMediaPlayPause.VK_MEDIA_PLAY_PAUSE, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Pulsa Stop
-        private void Simulate12Key()
+        private void SimulateStopKey()
         {
             // Simula la pulsación de la tecla stop (0xB2)
-            keybd_event((byte)VirtualKey12.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyMediaStop.VK_MEDIA_STOP, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla stop (0xB2)
-            keybd_event((byte)VirtualKey12.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyMediaStop.VK_MEDIA_STOP, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Siguiente
-        private void Simulate13Key()
+        private void SimulateNextTrackKey()
         {
             // Simula la pulsación de la tecla de pista siguiente (0xB0)
-            keybd_event((byte)VirtualKey13.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyMediaNextTrack.VK_MEDIA_NEXT_TRACK, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla de pista siguiente (0xB0)
-            keybd_event((byte)VirtualKey13.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyMediaNextTrack.VK_MEDIA_NEXT_TRACK, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Subir volumen
-        private void Simulate14Key()
+        private void SimulateVolumeUpKey()
         {
             // Simula la pulsación de la tecla subir volumen (0xAF)
-            keybd_event((byte)VirtualKey14.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyVolumeUp.VK_VOLUME_UP, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla subir volumen (0xAF)
-            keybd_event((byte)VirtualKey14.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyVolumeUp.VK_VOLUME_UP, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Bajar volumen
-        private void Simulate15Key()
+        private void SimulateVolumeDownKey()
         {
             // Simula la pulsación de la tecla bajar volumen (0xAE)
-            keybd_event((byte)VirtualKey15.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyVolumeDown.VK_VOLUME_DOWN, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla bajar volumen (0xAE)
-            keybd_event((byte)VirtualKey15.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyVolumeDown.VK_VOLUME_DOWN, 0, KEYEVENTF_KEYUP, 0);
         }
 
         //Sonido off
-        private void Simulate16Key()
+        private void SimulateVolumeMuteKey()
         {
             // Simula la pulsación de la tecla silenciar volumen (0xAD)
-            keybd_event((byte)VirtualKey16.VK_7, 0, KEYEVENTF_KEYDOWN, 0);
+            keybd_event((byte)VirtualKeyVolumeMute.VK_VOLUME_MUTE, 0, KEYEVENTF_KEYDOWN, 0);
 
             // Simula la liberación de la tecla silenciar volumen (0xAD)
-            keybd_event((byte)VirtualKey16.VK_7, 0, KEYEVENTF_KEYUP, 0);
+            keybd_event((byte)VirtualKeyVolumeMute.VK_VOLUME_MUTE, 0, KEYEVENTF_KEYUP, 0);
         }
 
 
@@ -1126,12 +1126,12 @@ namespace TrStreamServer
 
         private void Boton10_Click(object sender, RoutedEventArgs e)
         {
-            Simulate14Key();
+            SimulateVolumeUpKey();
         }
 
         private void Boton11_Click(object sender, RoutedEventArgs e)
         {
-            Simulate16Key();
+            SimulateVolumeMuteKey();
         }
 
 
@@ -1143,17 +1143,17 @@ namespace TrStreamServer
 
         private void Boton9_Click(object sender, RoutedEventArgs e)
         {
-            Simulate9Key();
+            SimulateRightArrowKey();
         }
 
         private void Boton7_Click(object sender, RoutedEventArgs e)
         {
-            Simulate7Key();
+            SimulateLeftArrowKey();
         }
 
         private void Boton12_Click(object sender, RoutedEventArgs e)
         {
-            Simulate15Key();
+            SimulateVolumeDownKey();
         }
 
         private void Boton20_Click(object sender, RoutedEventArgs e)
