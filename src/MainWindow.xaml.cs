@@ -101,7 +101,7 @@ namespace TrStreamServer
 
         NotifyIcon notifyIcon;
 
-        private const int Port = 12345;
+        internal const int Port = 12345;
         private TcpListener server;
 
         // Definir constantes para eventos de teclado

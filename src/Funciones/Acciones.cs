@@ -73,7 +73,7 @@ namespace TrStreamServer.Funciones
             LockWorkStation();
         }
 
-        // Abre el canal del servidor: una regla de entrada del firewall para el puerto TCP 12345 en el que escucha MainWindow
+        // Abre el canal del servidor: una regla de entrada del firewall para el puerto TCP en el que escucha MainWindow
         public static void Canal()
         {
             try
@@ -81,7 +81,7 @@ namespace TrStreamServer.Funciones
                 Process.Start(new ProcessStartInfo
                 {
                     FileName = "netsh",
-                    Arguments = "advfirewall firewall add rule name=\"TrStreamServer\" dir=in action=allow protocol=TCP localport=12345",
+                    Arguments = "advfirewall firewall add rule name=\"TrStreamServer\" dir=in action=allow protocol=TCP localport=" + MainWindow.Port,
                     Verb = "runas",
                     UseShellExecute = true
                 });
